@@ -1,0 +1,24 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+///////////////////////////////////////////////////////////////////////////////
+// Wrapper for native unmanaged class OdDbUCSTable
+[StructLayout(LayoutKind.Sequential, Size = 16), NativeCppClass]
+unsafe struct OdDbUCSTable
+{
+  /// <summary>
+  /// Size 16 sets the length; the 8-byte field fills the first half only.
+  /// </summary>
+  long data;
+}
+
+///////////////////////////////////////////////////////////////////////////////
+// Wrapper for native unmanaged class OdDbUCSTableRecord
+[StructLayout(LayoutKind.Sequential, Size = 16), NativeCppClass]
+unsafe struct OdDbUCSTableRecord
+{
+  /// <summary>
+  /// Size 16 pads 8 bytes after the field.
+  /// </summary>
+  long data;
+}
