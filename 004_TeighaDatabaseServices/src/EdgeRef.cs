@@ -5,9 +5,6 @@ using Teigha.Runtime;
 
 namespace Teigha.DatabaseServices
 {
-  using Teigha.Colors;
-  using Teigha.Geometry;
-
   #region EdgeRef
 
   [TypeDescriptionProvider(typeof(Teigha.ComponentModel.TypeDescriptionProvider<EdgeRef>))]

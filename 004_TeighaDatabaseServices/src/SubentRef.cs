@@ -5,9 +5,6 @@ using Teigha.Runtime;
 
 namespace Teigha.DatabaseServices
 {
-  using Teigha.Colors;
-  using Teigha.Geometry;
-
   #region SubentRef
 
   [TypeDescriptionProvider(typeof(Teigha.ComponentModel.TypeDescriptionProvider<SubentRef>))]
