@@ -1,0 +1,58 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using LanlaZa.Windows;
+using Xunit;
+
+public class PaletteSetTests
+{
+  static PaletteSet ShownPalette(string name, out Form window)
+  {
+    var palette = new PaletteSet(name, Guid.NewGuid());
+    palette.Add("Controls", new Button());
+    palette.Visible = true;
+    window = System.Windows.Forms.Application.OpenForms.Cast<Form>().Single(f => f.Text == name);
+    return palette;
+  }
+
+  [Fact]
+  public void ShownPaletteTakesDockAndOpacity()
+  {
+    var palette = ShownPalette("Dock and opacity", out Form window);
+    Assert.True(palette.Visible);
+
+    palette.Dock = DockSides.Left;
+    var area = Screen.FromControl(window).WorkingArea;
+    Assert.Equal(new[] { area.Left, area.Top, area.Height }, new[] { window.Left, window.Top, window.Height });
+    palette.Dock = DockSides.Bottom;
+    Assert.Equal(new[] { area.Left, area.Bottom, area.Width }, new[] { window.Left, window.Bottom, window.Width });
+
+    palette.Opacity = 40;
+    Assert.Equal(0.4, window.Opacity, 2);
+    palette.Opacity = 150;
+    Assert.Equal(100, palette.Opacity);
+    window.Close();
+  }
+
+  [Fact]
+  public void CloseHidesUnlessVetoedAndVisibleShowsAgain()
+  {
+    var palette = ShownPalette("Close", out Form window);
+    bool veto = true;
+    int closes = 0;
+    palette.BeginClose += (sender, e) => { if (veto) e.Veto(); };
+    palette.Close += (sender, e) => closes++;
+
+    window.Close();
+    Assert.True(palette.Visible);
+    Assert.Equal(0, closes);
+
+    veto = false;
+    window.Close();
+    Assert.False(palette.Visible);
+    Assert.Equal(1, closes);
+
+    palette.Visible = true;
+    Assert.True(palette.Visible);
+  }
+}
