@@ -10,6 +10,7 @@ public class PaletteSetTests
   {
     var palette = new PaletteSet(name, Guid.NewGuid());
     palette.Add("Controls", new Button());
+    palette.Dock = DockSides.Left;
     palette.Visible = true;
     window = System.Windows.Forms.Application.OpenForms.Cast<Form>().Single(f => f.Text == name);
     return palette;
@@ -21,7 +22,7 @@ public class PaletteSetTests
     var palette = ShownPalette("Dock and opacity", out Form window);
     Assert.True(palette.Visible);
 
-    palette.Dock = DockSides.Left;
+    // Docked before it was first shown, as the example does.
     var area = Screen.FromControl(window).WorkingArea;
     Assert.Equal(new[] { area.Left, area.Top, area.Height }, new[] { window.Left, window.Top, window.Height });
     palette.Dock = DockSides.Bottom;

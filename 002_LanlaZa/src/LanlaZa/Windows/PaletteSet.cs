@@ -32,6 +32,8 @@ namespace LanlaZa.Windows
 			Dispatcher = Dispatcher.CurrentDispatcher;
 			m_tabs = new TabControl { Dock = DockStyle.Fill };
 			m_form = new Form { Text = name, FormBorderStyle = FormBorderStyle.SizableToolWindow, ShowInTaskbar = false };
+			// Placed by Dock, not by the system when first shown.
+			m_form.StartPosition = FormStartPosition.Manual;
 			m_form.Controls.Add(m_tabs);
 			m_form.FormClosing += OnFormClosing;
 			// The window's own mouse events stop at its tabs, so the pointer is watched instead.
@@ -186,7 +188,9 @@ namespace LanlaZa.Windows
 
 		void OnFormClosing(object sender, FormClosingEventArgs e)
 		{
-			// The window is kept for Visible = true to show again.
+			// The user's close only hides the window, kept for Visible = true to show again.
+			if (e.CloseReason != CloseReason.UserClosing)
+				return;
 			e.Cancel = true;
 			PaletteSetBeginCloseEventArgs args = new PaletteSetBeginCloseEventArgs();
 			BeginClose?.Invoke(this, args);
