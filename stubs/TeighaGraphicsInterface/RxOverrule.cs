@@ -25,7 +25,8 @@ namespace Teigha.Core
       public IntPtr idFilter;
     }
 
-    // Host's side: a native object of type T (traits, world draw, viewport draw), zeroed.
+    // Host's side: a native object of type T (overrule, traits, world draw, viewport draw), zeroed, with
+    // room for the largest layout above.
     internal static T* create<T>() where T : unmanaged
     {
       int size = Math.Max(sizeof(T), Math.Max(sizeof(DrawableData), sizeof(OverruleData)));
