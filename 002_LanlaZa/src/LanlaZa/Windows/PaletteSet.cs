@@ -101,7 +101,7 @@ namespace LanlaZa.Windows
 			get { return m_opacity; }
 			set
 			{
-				m_opacity = Math.Max(0, Math.Min(100, value));
+				m_opacity = Percent(value);
 				ShowOpacity();
 			}
 		}
@@ -114,7 +114,7 @@ namespace LanlaZa.Windows
 			get { return m_opacityRollover; }
 			set
 			{
-				m_opacityRollover = Math.Max(0, Math.Min(100, value));
+				m_opacityRollover = Percent(value);
 				ShowOpacity();
 			}
 		}
@@ -160,6 +160,11 @@ namespace LanlaZa.Windows
 			m_mouseOver = over;
 			ShowOpacity();
 			RollUp(m_autoRollUp && !over);
+		}
+
+		static int Percent(int value)
+		{
+			return Math.Max(0, Math.Min(100, value));
 		}
 
 		void ShowOpacity()
