@@ -56,4 +56,31 @@ public class PaletteSetTests
     palette.Visible = true;
     Assert.True(palette.Visible);
   }
+
+  [Fact]
+  public void StyleShowsPropertiesMenuAndAutoHideToggle()
+  {
+    var palette = ShownPalette("Style", out Form window);
+    var strip = window.Controls.OfType<ToolStrip>().Single();
+    Assert.False(strip.Visible || strip.Items.Cast<ToolStripItem>().Any(item => item.Visible));
+
+    palette.Style = PaletteSetStyles.ShowPropertiesMenu | PaletteSetStyles.ShowAutoHideButton;
+    Assert.True(strip.Items.Cast<ToolStripItem>().All(item => item.Visible));
+
+    var toggle = strip.Items.OfType<ToolStripButton>().Single();
+    toggle.PerformClick();
+    Assert.True(palette.AutoRollUp);
+    palette.AutoRollUp = false;
+    Assert.False(toggle.Checked);
+
+    var properties = strip.Items.OfType<ToolStripDropDownButton>().Single();
+    var right = properties.DropDownItems.Cast<ToolStripMenuItem>().Single(item => item.Text == "Right");
+    right.PerformClick();
+    var area = Screen.FromControl(window).WorkingArea;
+    Assert.Equal(new[] { area.Right, area.Top, area.Height }, new[] { window.Right, window.Top, window.Height });
+    properties.ShowDropDown();
+    Assert.True(right.Checked);
+    properties.HideDropDown();
+    window.Close();
+  }
 }

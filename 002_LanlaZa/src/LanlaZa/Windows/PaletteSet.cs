@@ -8,12 +8,17 @@ namespace LanlaZa.Windows
 	/// <summary>
 	/// A tool window of tabs. It docks along an edge of the screen's working area or floats, takes one opacity
 	/// with the mouse away and another with it over, and a floating one can roll up to its title bar while the
-	/// mouse is away. Closing it only hides it, unless a BeginClose handler vetoes.
+	/// mouse is away. Closing it only hides it, unless a BeginClose handler vetoes. Its Style shows a properties
+	/// menu and an auto-hide toggle above the tabs.
 	/// </summary>
 	public class PaletteSet
 	{
 		readonly Form m_form;
 		readonly TabControl m_tabs;
+		readonly ToolStrip m_strip;
+		readonly ToolStripDropDownButton m_properties;
+		readonly ToolStripButton m_autoHide;
+		PaletteSetStyles m_style;
 		readonly Timer m_mouseWatch;
 		DockSides m_dock;
 		Rectangle m_floatingBounds;
@@ -35,6 +40,22 @@ namespace LanlaZa.Windows
 			// Placed by Dock, not by the system when first shown.
 			m_form.StartPosition = FormStartPosition.Manual;
 			m_form.Controls.Add(m_tabs);
+			// What Style asks for: a properties menu setting Dock and AutoRollUp, and an auto-hide toggle.
+			m_properties = new ToolStripDropDownButton("Properties");
+			foreach (DockSides side in Enum.GetValues(typeof(DockSides)))
+				m_properties.DropDownItems.Add(new ToolStripMenuItem(side.ToString(), null, (sender, e) => Dock = side) { Tag = side });
+			m_properties.DropDownItems.Add("Auto-hide", null, (sender, e) => AutoRollUp = !AutoRollUp);
+			m_properties.DropDownOpening += (sender, e) =>
+			{
+				foreach (ToolStripMenuItem item in m_properties.DropDownItems)
+					item.Checked = item.Tag is DockSides side ? side == m_dock : m_autoRollUp;
+			};
+			m_autoHide = new ToolStripButton("Auto-hide") { CheckOnClick = true };
+			m_autoHide.CheckedChanged += (sender, e) => AutoRollUp = m_autoHide.Checked;
+			// Items go in through Items, as Mono paints none handed to ToolStrip's constructor.
+			m_strip = new ToolStrip { Dock = DockStyle.Top, Visible = false };
+			m_strip.Items.AddRange(new ToolStripItem[] { m_properties, m_autoHide });
+			m_form.Controls.Add(m_strip);
 			m_form.FormClosing += OnFormClosing;
 			// The window's own mouse events stop at its tabs, so the pointer is watched instead.
 			m_mouseWatch = new Timer { Interval = 100 };
@@ -47,7 +68,18 @@ namespace LanlaZa.Windows
 			set { m_form.Text = value; }
 		}
 
-		public PaletteSetStyles Style { get; set; }
+		public PaletteSetStyles Style
+		{
+			get { return m_style; }
+			set
+			{
+				m_style = value;
+				// Available, as an item's Visible reads false while its strip is hidden.
+				m_properties.Available = (value & PaletteSetStyles.ShowPropertiesMenu) != 0;
+				m_autoHide.Available = (value & PaletteSetStyles.ShowAutoHideButton) != 0;
+				m_strip.Visible = m_properties.Available || m_autoHide.Available;
+			}
+		}
 
 		public Dispatcher Dispatcher { get; }
 
@@ -125,6 +157,7 @@ namespace LanlaZa.Windows
 			set
 			{
 				m_autoRollUp = value;
+				m_autoHide.Checked = value;
 				RollUp(value && !m_mouseOver && m_form.Visible);
 			}
 		}
