@@ -51,7 +51,7 @@ namespace LanlaZa.Windows
 					item.Checked = item.Tag is DockSides side ? side == m_dock : m_autoRollUp;
 			};
 			m_autoHide = new ToolStripButton("Auto-hide") { CheckOnClick = true };
-			m_autoHide.CheckedChanged += (sender, e) => AutoRollUp = m_autoHide.Checked;
+			m_autoHide.Click += (sender, e) => AutoRollUp = m_autoHide.Checked;
 			// Items go in through Items, as Mono paints none handed to ToolStrip's constructor.
 			m_strip = new ToolStrip { Dock = DockStyle.Top, Visible = false };
 			m_strip.Items.AddRange(new ToolStripItem[] { m_properties, m_autoHide });
