@@ -55,8 +55,12 @@ namespace Example_Net_API
                     objWPF.btApply.Click += WpfApply_Click;
                     mobjPaletteSetWPF.Visible = true;
                 }
-                catch (System.Exception)
-                { }
+                catch (System.Exception ex)
+                {
+                    // A half-built palette is not kept, so the next run builds it again.
+                    mobjPaletteSetWPF = null;
+                    Application.ShowAlertDialog(ex.Message);
+                }
 
             }
             else
@@ -129,8 +133,11 @@ namespace Example_Net_API
                     //Show PaletteSet
                     mobjPaletteSet.Visible = true;
                 }
-                catch (System.Exception)
-                { }            
+                catch (System.Exception ex)
+                {
+                    mobjPaletteSet = null;
+                    Application.ShowAlertDialog(ex.Message);
+                }
             }
             else
                 mobjPaletteSet.Dispatcher.Invoke((Action)(() => mobjPaletteSet.Visible = !mobjPaletteSet.Visible));
